@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace VIDEOCAPLib
+{
+	[ComVisible(false)]
+	public delegate void _DVideoCapEvents_CustomVideoFormatErrorEventHandler();
+}
