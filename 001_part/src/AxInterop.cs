@@ -3624,4 +3624,285 @@ namespace AxVIDEOCAPLib
         }
 
     }
+
+
+    public class _DVideoCapEvents_MouseMoveEvent
+    {
+        public short Button;
+        public short Shift;
+        public int x;
+        public int y;
+
+        public _DVideoCapEvents_MouseMoveEvent(short Button, short Shift, int x, int y)
+        {
+            this.Button = Button;
+            this.Shift = Shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_MouseMoveEventHandler(object sender, _DVideoCapEvents_MouseMoveEvent e);
+
+    public class _DVideoCapEvents_SampleBufferEvent
+    {
+        public short iwidth;
+        public short iheight;
+        public double iSampleTime;
+        public int pBuffer;
+        public int iBufferLen;
+
+        public _DVideoCapEvents_SampleBufferEvent(short iwidth, short iheight, double iSampleTime, int pBuffer, int iBufferLen)
+        {
+            this.iwidth = iwidth;
+            this.iheight = iheight;
+            this.iSampleTime = iSampleTime;
+            this.pBuffer = pBuffer;
+            this.iBufferLen = iBufferLen;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_SampleBufferEventHandler(object sender, _DVideoCapEvents_SampleBufferEvent e);
+
+    public class _DVideoCapEvents_MouseDownEvent
+    {
+        public short Button;
+        public short Shift;
+        public int x;
+        public int y;
+
+        public _DVideoCapEvents_MouseDownEvent(short Button, short Shift, int x, int y)
+        {
+            this.Button = Button;
+            this.Shift = Shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_MouseDownEventHandler(object sender, _DVideoCapEvents_MouseDownEvent e);
+
+    public class _DVideoCapEvents_MouseUpEvent
+    {
+        public short Button;
+        public short Shift;
+        public int x;
+        public int y;
+
+        public _DVideoCapEvents_MouseUpEvent(short Button, short Shift, int x, int y)
+        {
+            this.Button = Button;
+            this.Shift = Shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_MouseUpEventHandler(object sender, _DVideoCapEvents_MouseUpEvent e);
+
+    public class _DVideoCapEvents_FullScreenKeyDownEvent
+    {
+        public short iChar;
+        public short iFlags;
+
+        public _DVideoCapEvents_FullScreenKeyDownEvent(short iChar, short iFlags)
+        {
+            this.iChar = iChar;
+            this.iFlags = iFlags;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_FullScreenKeyDownEventHandler(object sender, _DVideoCapEvents_FullScreenKeyDownEvent e);
+
+    public class _DVideoCapEvents_FullScreenKeyUpEvent
+    {
+        public short iChar;
+        public short iFlags;
+
+        public _DVideoCapEvents_FullScreenKeyUpEvent(short iChar, short iFlags)
+        {
+            this.iChar = iChar;
+            this.iFlags = iFlags;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_FullScreenKeyUpEventHandler(object sender, _DVideoCapEvents_FullScreenKeyUpEvent e);
+
+    public class _DVideoCapEvents_MotionDetectedEvent
+    {
+        public short iLeft;
+        public short iTop;
+        public short iwidth;
+        public short iheight;
+        public short iSensitivity;
+
+        public _DVideoCapEvents_MotionDetectedEvent(short iLeft, short iTop, short iwidth, short iheight, short iSensitivity)
+        {
+            this.iLeft = iLeft;
+            this.iTop = iTop;
+            this.iwidth = iwidth;
+            this.iheight = iheight;
+            this.iSensitivity = iSensitivity;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_MotionDetectedEventHandler(object sender, _DVideoCapEvents_MotionDetectedEvent e);
+
+    public class _DVideoCapEvents_SampleBuffer2Event
+    {
+        public short iwidth;
+        public short iheight;
+        public double iSampleTime;
+        public int iBufferLen;
+
+        public _DVideoCapEvents_SampleBuffer2Event(short iwidth, short iheight, double iSampleTime, int iBufferLen)
+        {
+            this.iwidth = iwidth;
+            this.iheight = iheight;
+            this.iSampleTime = iSampleTime;
+            this.iBufferLen = iBufferLen;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_SampleBuffer2EventHandler(object sender, _DVideoCapEvents_SampleBuffer2Event e);
+
+    public class _DVideoCapEvents_FaceDetectedEvent
+    {
+        public short vmin;
+        public short smin;
+
+        public _DVideoCapEvents_FaceDetectedEvent(short vmin, short smin)
+        {
+            this.vmin = vmin;
+            this.smin = smin;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_FaceDetectedEventHandler(object sender, _DVideoCapEvents_FaceDetectedEvent e);
+
+    public class _DVideoCapEvents_CapturingEvent
+    {
+        public int lFrame;
+        public int lDropFrame;
+        public int iSecond;
+        public int iOnedecimalplace;
+
+        public _DVideoCapEvents_CapturingEvent(int lFrame, int lDropFrame, int iSecond, int iOnedecimalplace)
+        {
+            this.lFrame = lFrame;
+            this.lDropFrame = lDropFrame;
+            this.iSecond = iSecond;
+            this.iOnedecimalplace = iOnedecimalplace;
+        }
+    }
+
+    public delegate void _DVideoCapEvents_CapturingEventHandler(object sender, _DVideoCapEvents_CapturingEvent e);
+
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxVideoCapEventMulticaster : VIDEOCAPLib._DVideoCapEvents
+    {
+        private AxVideoCap parent;
+
+        public AxVideoCapEventMulticaster(AxVideoCap parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void Click()
+        {
+            System.EventArgs clickEvent = new System.EventArgs();
+            this.parent.RaiseOnClickEvent(this.parent, clickEvent);
+        }
+
+        public virtual void MouseMove(short Button, short Shift, int x, int y)
+        {
+            _DVideoCapEvents_MouseMoveEvent mouseMoveEvent = new _DVideoCapEvents_MouseMoveEvent(Button, Shift, x, y);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, mouseMoveEvent);
+        }
+
+        public virtual void DblClick()
+        {
+            System.EventArgs dblClickEvent = new System.EventArgs();
+            this.parent.RaiseOnDblClick(this.parent, dblClickEvent);
+        }
+
+        public virtual void SampleBuffer(short iwidth, short iheight, double iSampleTime, ref int pBuffer, int iBufferLen)
+        {
+            _DVideoCapEvents_SampleBufferEvent sampleBufferEvent = new _DVideoCapEvents_SampleBufferEvent(iwidth, iheight, iSampleTime, pBuffer, iBufferLen);
+            this.parent.RaiseOnSampleBuffer(this.parent, sampleBufferEvent);
+            pBuffer = sampleBufferEvent.pBuffer;
+        }
+
+        public virtual void MouseDown(short Button, short Shift, int x, int y)
+        {
+            _DVideoCapEvents_MouseDownEvent mouseDownEvent = new _DVideoCapEvents_MouseDownEvent(Button, Shift, x, y);
+            this.parent.RaiseOnMouseDownEvent(this.parent, mouseDownEvent);
+        }
+
+        public virtual void MouseUp(short Button, short Shift, int x, int y)
+        {
+            _DVideoCapEvents_MouseUpEvent mouseUpEvent = new _DVideoCapEvents_MouseUpEvent(Button, Shift, x, y);
+            this.parent.RaiseOnMouseUpEvent(this.parent, mouseUpEvent);
+        }
+
+        public virtual void FullScreenKeyDown(short iChar, short iFlags)
+        {
+            _DVideoCapEvents_FullScreenKeyDownEvent fullScreenKeyDownEvent = new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags);
+            this.parent.RaiseOnFullScreenKeyDown(this.parent, fullScreenKeyDownEvent);
+        }
+
+        public virtual void FullScreenKeyUp(short iChar, short iFlags)
+        {
+            _DVideoCapEvents_FullScreenKeyUpEvent fullScreenKeyUpEvent = new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags);
+            this.parent.RaiseOnFullScreenKeyUp(this.parent, fullScreenKeyUpEvent);
+        }
+
+        public virtual void CustomVideoFormatError()
+        {
+            System.EventArgs customVideoFormatErrorEvent = new System.EventArgs();
+            this.parent.RaiseOnCustomVideoFormatError(this.parent, customVideoFormatErrorEvent);
+        }
+
+        public virtual void MotionDetected(short iLeft, short iTop, short iwidth, short iheight, short iSensitivity)
+        {
+            _DVideoCapEvents_MotionDetectedEvent motionDetectedEvent = new _DVideoCapEvents_MotionDetectedEvent(iLeft, iTop, iwidth, iheight, iSensitivity);
+            this.parent.RaiseOnMotionDetected(this.parent, motionDetectedEvent);
+        }
+
+        public virtual void SampleBuffer2(short iwidth, short iheight, double iSampleTime, int iBufferLen)
+        {
+            _DVideoCapEvents_SampleBuffer2Event sampleBuffer2Event = new _DVideoCapEvents_SampleBuffer2Event(iwidth, iheight, iSampleTime, iBufferLen);
+            this.parent.RaiseOnSampleBuffer2(this.parent, sampleBuffer2Event);
+        }
+
+        public virtual void FaceDetected(short vmin, short smin)
+        {
+            _DVideoCapEvents_FaceDetectedEvent faceDetectedEvent = new _DVideoCapEvents_FaceDetectedEvent(vmin, smin);
+            this.parent.RaiseOnFaceDetected(this.parent, faceDetectedEvent);
+        }
+
+        public virtual void Capturing(int lFrame, int lDropFrame, int iSecond, int iOnedecimalplace)
+        {
+            _DVideoCapEvents_CapturingEvent capturingEvent = new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame, iSecond, iOnedecimalplace);
+            this.parent.RaiseOnCapturing(this.parent, capturingEvent);
+        }
+
+        public virtual void ChromaKeyVideoFileEnded()
+        {
+            System.EventArgs chromaKeyVideoFileEndedEvent = new System.EventArgs();
+            this.parent.RaiseOnChromaKeyVideoFileEnded(this.parent, chromaKeyVideoFileEndedEvent);
+        }
+
+        public virtual void DeviceChange()
+        {
+            System.EventArgs deviceChangeEvent = new System.EventArgs();
+            this.parent.RaiseOnDeviceChange(this.parent, deviceChangeEvent);
+        }
+
+        public virtual void IPCamEndOfStream()
+        {
+            System.EventArgs iPCamEndOfStreamEvent = new System.EventArgs();
+            this.parent.RaiseOnIPCamEndOfStream(this.parent, iPCamEndOfStreamEvent);
+        }
+    }
 }

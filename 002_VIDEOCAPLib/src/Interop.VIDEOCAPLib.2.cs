@@ -7,6 +7,352 @@ namespace VIDEOCAPLib {
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	public interface _DVideoCap {
 		
+		[System.Runtime.InteropServices.DispIdAttribute(1)]
+		short Device { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(2)]
+		short VideoFormat { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(3)]
+		Devices Devices { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		VideoFormats VideoFormats { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		VideoCompressors VideoCompressors { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(6)]
+		bool CaptureMode { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(7)]
+		string CaptureFileName { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(8)]
+		Brightness Brightness { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(9)]
+		Contrast Contrast { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(10)]
+		Hue Hue { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(11)]
+		Saturation Saturation { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(12)]
+		Sharpness Sharpness { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(13)]
+		Gamma Gamma { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(14)]
+		ColorEnable ColorEnable { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(15)]
+		WhiteBalance WhiteBalance { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(16)]
+		BacklightCompensation BacklightCompensation { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(17)]
+		Gain Gain { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(18)]
+		Pan Pan { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(19)]
+		Tilt Tilt { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(20)]
+		Roll Roll { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(21)]
+		Zoom Zoom { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(22)]
+		Exposure Exposure { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(23)]
+		Iris Iris { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(24)]
+		Focus Focus { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(25)]
+		AudioDevices AudioDevices { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(26)]
+		short AudioDevice { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(27)]
+		bool CaptureAudio { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(28)]
+		short VideoCompressor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(29)]
+		short AudioCompressor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(30)]
+		bool UseVideoCompressor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(31)]
+		bool UseAudioCompressor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(32)]
+		AudioCompressors AudioCompressors { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(33)]
+		bool ShowPreview { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(34)]
+		bool CaptureVideo { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(35)]
+		bool AspectRatio { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(36)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint BackgroundColor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(37)]
+		TVChannels TVChannels { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(38)]
+		short CountryCode { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(39)]
+		short Channel { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(40)]
+		bool TVMute { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(41)]
+		VideoInputs VideoInputs { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(42)]
+		short VideoInput { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(43)]
+		WMVProfiles WMVProfiles { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(44)]
+		short WMVProfile { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(45)]
+		bool OutputWMV { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(46)]
+		short VideoStandard { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(47)]
+		short FrameRate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(48)]
+		string WMVCustomFileName { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(49)]
+		short TunerMode { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(50)]
+		short TunerInput { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(51)]
+		short AudioInputPin { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(52)]
+		AudioInputPins AudioInputPins { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(53)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint DateColor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(54)]
+		string DateFontName { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(55)]
+		short DateFontSize { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(56)]
+		short DateFontStyle { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(57)]
+		bool ShowDateTime { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(58)]
+		short SampleBufferMode { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(59)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint ControlBackColor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(60)]
+		short ClearFullScreenKey { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(61)]
+		short ClearFullScreenMouseButton { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(62)]
+		short ClearFullScreenType { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(63)]
+		string CustomVideoColorFormat { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(64)]
+		short CustomVideoHeight { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(65)]
+		short CustomVideoWidth { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(66)]
+		int ReceivedFullScreenHWnd { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(67)]
+		short SyncMode { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(68)]
+		short SyncStreamOffset { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(69)]
+		bool UseCustomVideoFormat { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(70)]
+		bool UseDualDisplay { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(71)]
+		MYVIDEOCAPEFFECTTYPE EffectType { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(74)]
+		short EffectPainterDrawingType { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(75)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint EffectPainterDrawingColor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(76)]
+		short EffectPainterPenSize { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(78)]
+		bool UseOverlayInPlugin { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(79)]
+		bool CustomVideoCard { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(80)]
+		bool UseMp4EncoderPlugin { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(81)]
+		int Mp4Videobitrate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(82)]
+		int Mp4Audiobitrate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(83)]
+		int Mp4AudioSamplerate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(84)]
+		string LicenseKey { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(85)]
+		short Mp4Width { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(86)]
+		short Mp4Height { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(87)]
+		short Mp4Audiochannel { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(88)]
+		string Mp4Album { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(89)]
+		string Mp4Author { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(90)]
+		string Mp4Comment { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(91)]
+		string Mp4Copyright { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(92)]
+		string Mp4Title { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(93)]
+		short StillPinVideoFormat { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(94)]
+		StillPinVideoFormats StillPinVideoFormats { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(95)]
+		bool IsUseStillPinGrabber { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(96)]
+		bool Mp4AspectRatio { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(97)]
+		CameraFocus CameraFocus { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(116)]
+		bool PreviewCaptureAudio { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(117)]
+		bool IsMsAccess { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(118)]
+		bool UseOldVMR { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(119)]
+		short Mp4GPUCodec { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(120)]
+		short Mp4FrameRate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(121)]
+		short Mp4NVIDAPreset { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(230)]
+		short PlaybackDevice { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(233)]
+		bool UseSpectrum { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(234)]
+		bool SpectrumStereo { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(235)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint SpectrumBarColor2 { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(236)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint SpectrumBarColor1 { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(237)]
+		[System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+		uint SpectrumSeparatorColor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(238)]
+		int SpectrumHeight { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(239)]
+		int SpectrumWidth { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(240)]
+		int SpectrumOwner { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(242)]
+		short IPCamWidth { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(243)]
+		short IPCamHeight { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(244)]
+		double IPCamFrameRate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(245)]
+		int IPCamSetBufferSize { get; set; }
+		
 		[System.Runtime.InteropServices.DispIdAttribute(123)]
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		short Start();

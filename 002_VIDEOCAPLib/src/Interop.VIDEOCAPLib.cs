@@ -350,6 +350,122 @@ namespace VIDEOCAPLib {
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
+    [Guid("84AACB3E-E9E5-4DD2-A677-8A099A5BFF25")]
+    [CoClass(typeof(AudioCompressorsClass))]
+    [ComImport()]
+    public interface AudioCompressors : IAudioCompressors {
+    }
+
+    [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
+    [CoClass(typeof(AudioDevicesClass))]
+    [ComImport()]
+    public interface AudioDevices : IAudioDevices {
+    }
+
+    [Guid("1699DFCD-4AED-48A5-8C48-9CF2733F1F07")]
+    [CoClass(typeof(AudioInputPinsClass))]
+    [ComImport()]
+    public interface AudioInputPins : IAudioInputPins {
+    }
+
+    [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
+    [CoClass(typeof(DevicesClass))]
+    [ComImport()]
+    public interface Devices : IDevices {
+    }
+
+    [Guid("D75BBF1B-BF82-4449-A616-AEC2EC167FE6")]
+    [CoClass(typeof(StillPinVideoFormatsClass))]
+    [ComImport()]
+    public interface StillPinVideoFormats : IStillPinVideoFormats {
+    }
+
+    [Guid("5C67BD7A-E0FA-41EF-8A03-F04DE42B9705")]
+    [CoClass(typeof(TVChannelsClass))]
+    [ComImport()]
+    public interface TVChannels : ITVChannels {
+    }
+
+    [Guid("9658F149-A4E1-4723-9250-C6E9260B15F3")]
+    [CoClass(typeof(VideoCapClass))]
+    [ComImport()]
+    public interface VideoCap : _DVideoCap, _DVideoCapEvents_Event {
+    }
+
+    [Guid("19534C76-9593-4369-B2EF-7163D0AC5553")]
+    [ComImport()]
+    public interface VideoCompressors : IVideoCompressors {
+    }
+
+    [Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8")]
+    [ComImport()]
+    public interface VideoFormats : IVideoFormats {
+    }
+
+    [Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C")]
+    [ComImport()]
+    public interface VideoInputs : IVideoInputs {
+    }
+
+    [Guid("5B0BD413-EBC9-4B48-9F99-414B25C867CE")]
+    [ComImport()]
+    public interface WMVProfiles : IWMVProfiles {
+    }
+
+    public interface Brightness {
+    }
+
+    public interface Contrast {
+    }
+
+    public interface Hue {
+    }
+
+    public interface Saturation {
+    }
+
+    public interface Sharpness {
+    }
+
+    public interface Gamma {
+    }
+
+    public interface ColorEnable {
+    }
+
+    public interface WhiteBalance {
+    }
+
+    public interface BacklightCompensation {
+    }
+
+    public interface Gain {
+    }
+
+    public interface Pan {
+    }
+
+    public interface Tilt {
+    }
+
+    public interface Roll {
+    }
+
+    public interface Zoom {
+    }
+
+    public interface Exposure {
+    }
+
+    public interface Iris {
+    }
+
+    public interface Focus {
+    }
+
+    public interface CameraFocus {
+    }
+
     public enum MYVIDEOCAPEFFECTTYPE : int {
         NO_EFFECT = -1,
         OVERLAY = 0,
