@@ -369,7 +369,7 @@ namespace VIDEOCAPLib
             if (frame == null)
                 return null;
             Bitmap copy = new Bitmap(frame);
-            return new System.Windows.Forms.OlePicture(copy, Keep(copy));
+            return new OlePicture(copy, Keep(copy));
         }
 
         public stdole.StdPicture SampleBuffer2Picture() => SnapShot2Picture();
@@ -390,7 +390,7 @@ namespace VIDEOCAPLib
 
         public void ReleasePictureBox(stdole.StdPicture pic)
         {
-            Image image = ((System.Windows.Forms.OlePicture)pic).Image;
+            Image image = ((OlePicture)pic).Image;
             foreach (int handle in bitmaps.Where(kept => kept.Value == image).Select(kept => kept.Key).ToList())
                 bitmaps.Remove(handle);
         }
