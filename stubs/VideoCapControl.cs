@@ -275,8 +275,10 @@ namespace VIDEOCAPLib
             byte[] bytes = Bytes(next);
             if (grayScale)
             {
-                for (int i = 0; i + 2 < bytes.Length; i += 3)
-                    bytes[i] = bytes[i + 1] = bytes[i + 2] = (byte)((bytes[i] * 11 + bytes[i + 1] * 59 + bytes[i + 2] * 30) / 100);
+                int stride = bytes.Length / frameSize.Height;
+                for (int row = 0; row < bytes.Length; row += stride)
+                    for (int i = row; i < row + frameSize.Width * 3; i += 3)
+                        bytes[i] = bytes[i + 1] = bytes[i + 2] = (byte)((bytes[i] * 11 + bytes[i + 1] * 59 + bytes[i + 2] * 30) / 100);
             }
             int first = BitConverter.ToInt32(bytes, 0);
             int pBuffer = first;
