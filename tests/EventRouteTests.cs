@@ -32,6 +32,7 @@ public sealed class EventRouteTests
         provider.DeviceChange += () => calls.Add("second");
         control.RefreshVideoDevice(0);
         provider.DeviceChange -= first;
+        provider.MouseMove -= null;
         control.RefreshVideoDevice(0);
         provider.Dispose();
         control.RefreshVideoDevice(0);

@@ -55,97 +55,97 @@ namespace VIDEOCAPLib
         public event _DVideoCapEvents_ClickEventHandler Click
         {
             add { this.Advise(helper => helper.m_ClickDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_ClickDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_ClickDelegate != null && helper.m_ClickDelegate == value); }
         }
 
         public event _DVideoCapEvents_MouseMoveEventHandler MouseMove
         {
             add { this.Advise(helper => helper.m_MouseMoveDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseMoveDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate == value); }
         }
 
         public event _DVideoCapEvents_DblClickEventHandler DblClick
         {
             add { this.Advise(helper => helper.m_DblClickDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_DblClickDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_DblClickDelegate != null && helper.m_DblClickDelegate == value); }
         }
 
         public event _DVideoCapEvents_SampleBufferEventHandler SampleBuffer
         {
             add { this.Advise(helper => helper.m_SampleBufferDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_SampleBufferDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_SampleBufferDelegate != null && helper.m_SampleBufferDelegate == value); }
         }
 
         public event _DVideoCapEvents_MouseDownEventHandler MouseDown
         {
             add { this.Advise(helper => helper.m_MouseDownDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseDownDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate == value); }
         }
 
         public event _DVideoCapEvents_MouseUpEventHandler MouseUp
         {
             add { this.Advise(helper => helper.m_MouseUpDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseUpDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate == value); }
         }
 
         public event _DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown
         {
             add { this.Advise(helper => helper.m_FullScreenKeyDownDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FullScreenKeyDownDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_FullScreenKeyDownDelegate != null && helper.m_FullScreenKeyDownDelegate == value); }
         }
 
         public event _DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp
         {
             add { this.Advise(helper => helper.m_FullScreenKeyUpDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FullScreenKeyUpDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_FullScreenKeyUpDelegate != null && helper.m_FullScreenKeyUpDelegate == value); }
         }
 
         public event _DVideoCapEvents_CustomVideoFormatErrorEventHandler CustomVideoFormatError
         {
             add { this.Advise(helper => helper.m_CustomVideoFormatErrorDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_CustomVideoFormatErrorDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_CustomVideoFormatErrorDelegate != null && helper.m_CustomVideoFormatErrorDelegate == value); }
         }
 
         public event _DVideoCapEvents_MotionDetectedEventHandler MotionDetected
         {
             add { this.Advise(helper => helper.m_MotionDetectedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MotionDetectedDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_MotionDetectedDelegate != null && helper.m_MotionDetectedDelegate == value); }
         }
 
         public event _DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2
         {
             add { this.Advise(helper => helper.m_SampleBuffer2Delegate = value); }
-            remove { this.Unadvise(helper => helper.m_SampleBuffer2Delegate == value); }
+            remove { this.Unadvise(helper => helper.m_SampleBuffer2Delegate != null && helper.m_SampleBuffer2Delegate == value); }
         }
 
         public event _DVideoCapEvents_FaceDetectedEventHandler FaceDetected
         {
             add { this.Advise(helper => helper.m_FaceDetectedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FaceDetectedDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_FaceDetectedDelegate != null && helper.m_FaceDetectedDelegate == value); }
         }
 
         public event _DVideoCapEvents_CapturingEventHandler Capturing
         {
             add { this.Advise(helper => helper.m_CapturingDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_CapturingDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_CapturingDelegate != null && helper.m_CapturingDelegate == value); }
         }
 
         public event _DVideoCapEvents_ChromaKeyVideoFileEndedEventHandler ChromaKeyVideoFileEnded
         {
             add { this.Advise(helper => helper.m_ChromaKeyVideoFileEndedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_ChromaKeyVideoFileEndedDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_ChromaKeyVideoFileEndedDelegate != null && helper.m_ChromaKeyVideoFileEndedDelegate == value); }
         }
 
         public event _DVideoCapEvents_DeviceChangeEventHandler DeviceChange
         {
             add { this.Advise(helper => helper.m_DeviceChangeDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_DeviceChangeDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_DeviceChangeDelegate != null && helper.m_DeviceChangeDelegate == value); }
         }
 
         public event _DVideoCapEvents_IPCamEndOfStreamEventHandler IPCamEndOfStream
         {
             add { this.Advise(helper => helper.m_IPCamEndOfStreamDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_IPCamEndOfStreamDelegate == value); }
+            remove { this.Unadvise(helper => helper.m_IPCamEndOfStreamDelegate != null && helper.m_IPCamEndOfStreamDelegate == value); }
         }
 
         public _DVideoCapEvents_EventProvider(object obj)
