@@ -32,17 +32,17 @@ namespace VIDEOCAPLib
             }
         }
 
-        private void Unadvise(Predicate<_DVideoCapEvents_SinkHelper> holds)
+        private void Unadvise(Delegate value, Func<_DVideoCapEvents_SinkHelper, Delegate> held)
         {
             lock (this)
             {
-                if (this.m_aEventSinkHelpers == null)
+                if (value == null || this.m_aEventSinkHelpers == null)
                 {
                     return;
                 }
                 foreach (_DVideoCapEvents_SinkHelper helper in this.m_aEventSinkHelpers)
                 {
-                    if (holds(helper))
+                    if (held(helper) == value)
                     {
                         this.m_aEventSinkHelpers.Remove(helper);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -55,97 +55,97 @@ namespace VIDEOCAPLib
         public event _DVideoCapEvents_ClickEventHandler Click
         {
             add { this.Advise(helper => helper.m_ClickDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_ClickDelegate != null && helper.m_ClickDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_ClickDelegate); }
         }
 
         public event _DVideoCapEvents_MouseMoveEventHandler MouseMove
         {
             add { this.Advise(helper => helper.m_MouseMoveDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_MouseMoveDelegate); }
         }
 
         public event _DVideoCapEvents_DblClickEventHandler DblClick
         {
             add { this.Advise(helper => helper.m_DblClickDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_DblClickDelegate != null && helper.m_DblClickDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_DblClickDelegate); }
         }
 
         public event _DVideoCapEvents_SampleBufferEventHandler SampleBuffer
         {
             add { this.Advise(helper => helper.m_SampleBufferDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_SampleBufferDelegate != null && helper.m_SampleBufferDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_SampleBufferDelegate); }
         }
 
         public event _DVideoCapEvents_MouseDownEventHandler MouseDown
         {
             add { this.Advise(helper => helper.m_MouseDownDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_MouseDownDelegate); }
         }
 
         public event _DVideoCapEvents_MouseUpEventHandler MouseUp
         {
             add { this.Advise(helper => helper.m_MouseUpDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_MouseUpDelegate); }
         }
 
         public event _DVideoCapEvents_FullScreenKeyDownEventHandler FullScreenKeyDown
         {
             add { this.Advise(helper => helper.m_FullScreenKeyDownDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FullScreenKeyDownDelegate != null && helper.m_FullScreenKeyDownDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_FullScreenKeyDownDelegate); }
         }
 
         public event _DVideoCapEvents_FullScreenKeyUpEventHandler FullScreenKeyUp
         {
             add { this.Advise(helper => helper.m_FullScreenKeyUpDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FullScreenKeyUpDelegate != null && helper.m_FullScreenKeyUpDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_FullScreenKeyUpDelegate); }
         }
 
         public event _DVideoCapEvents_CustomVideoFormatErrorEventHandler CustomVideoFormatError
         {
             add { this.Advise(helper => helper.m_CustomVideoFormatErrorDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_CustomVideoFormatErrorDelegate != null && helper.m_CustomVideoFormatErrorDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_CustomVideoFormatErrorDelegate); }
         }
 
         public event _DVideoCapEvents_MotionDetectedEventHandler MotionDetected
         {
             add { this.Advise(helper => helper.m_MotionDetectedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_MotionDetectedDelegate != null && helper.m_MotionDetectedDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_MotionDetectedDelegate); }
         }
 
         public event _DVideoCapEvents_SampleBuffer2EventHandler SampleBuffer2
         {
             add { this.Advise(helper => helper.m_SampleBuffer2Delegate = value); }
-            remove { this.Unadvise(helper => helper.m_SampleBuffer2Delegate != null && helper.m_SampleBuffer2Delegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_SampleBuffer2Delegate); }
         }
 
         public event _DVideoCapEvents_FaceDetectedEventHandler FaceDetected
         {
             add { this.Advise(helper => helper.m_FaceDetectedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_FaceDetectedDelegate != null && helper.m_FaceDetectedDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_FaceDetectedDelegate); }
         }
 
         public event _DVideoCapEvents_CapturingEventHandler Capturing
         {
             add { this.Advise(helper => helper.m_CapturingDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_CapturingDelegate != null && helper.m_CapturingDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_CapturingDelegate); }
         }
 
         public event _DVideoCapEvents_ChromaKeyVideoFileEndedEventHandler ChromaKeyVideoFileEnded
         {
             add { this.Advise(helper => helper.m_ChromaKeyVideoFileEndedDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_ChromaKeyVideoFileEndedDelegate != null && helper.m_ChromaKeyVideoFileEndedDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_ChromaKeyVideoFileEndedDelegate); }
         }
 
         public event _DVideoCapEvents_DeviceChangeEventHandler DeviceChange
         {
             add { this.Advise(helper => helper.m_DeviceChangeDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_DeviceChangeDelegate != null && helper.m_DeviceChangeDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_DeviceChangeDelegate); }
         }
 
         public event _DVideoCapEvents_IPCamEndOfStreamEventHandler IPCamEndOfStream
         {
             add { this.Advise(helper => helper.m_IPCamEndOfStreamDelegate = value); }
-            remove { this.Unadvise(helper => helper.m_IPCamEndOfStreamDelegate != null && helper.m_IPCamEndOfStreamDelegate == value); }
+            remove { this.Unadvise(value, helper => helper.m_IPCamEndOfStreamDelegate); }
         }
 
         public _DVideoCapEvents_EventProvider(object obj)
