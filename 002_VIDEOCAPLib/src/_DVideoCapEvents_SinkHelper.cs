@@ -32,11 +32,11 @@ namespace VIDEOCAPLib
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
                 return;
             }
         }
@@ -50,47 +50,47 @@ namespace VIDEOCAPLib
             }
         }
 
-        public void SampleBuffer(short a, short b, double c, ref int d, int e)
+        public void SampleBuffer(short iwidth, short iheight, double iSampleTime, ref int pBuffer, int iBufferLen)
         {
             if (this.m_SampleBufferDelegate != null)
             {
-                this.m_SampleBufferDelegate(a, b, c, ref d, e);
+                this.m_SampleBufferDelegate(iwidth, iheight, iSampleTime, ref pBuffer, iBufferLen);
                 return;
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int x, int y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
                 return;
             }
         }
 
-        public void FullScreenKeyDown(short a, short b)
+        public void FullScreenKeyDown(short iChar, short iFlags)
         {
             if (this.m_FullScreenKeyDownDelegate != null)
             {
-                this.m_FullScreenKeyDownDelegate(a, b);
+                this.m_FullScreenKeyDownDelegate(iChar, iFlags);
                 return;
             }
         }
 
-        public void FullScreenKeyUp(short a, short b)
+        public void FullScreenKeyUp(short iChar, short iFlags)
         {
             if (this.m_FullScreenKeyUpDelegate != null)
             {
-                this.m_FullScreenKeyUpDelegate(a, b);
+                this.m_FullScreenKeyUpDelegate(iChar, iFlags);
                 return;
             }
         }
@@ -104,38 +104,38 @@ namespace VIDEOCAPLib
             }
         }
 
-        public void MotionDetected(short a, short b, short c, short d, short e)
+        public void MotionDetected(short iLeft, short iTop, short iwidth, short iheight, short iSensitivity)
         {
             if (this.m_MotionDetectedDelegate != null)
             {
-                this.m_MotionDetectedDelegate(a, b, c, d, e);
+                this.m_MotionDetectedDelegate(iLeft, iTop, iwidth, iheight, iSensitivity);
                 return;
             }
         }
 
-        public void SampleBuffer2(short a, short b, double c, int d)
+        public void SampleBuffer2(short iwidth, short iheight, double iSampleTime, int iBufferLen)
         {
             if (this.m_SampleBuffer2Delegate != null)
             {
-                this.m_SampleBuffer2Delegate(a, b, c, d);
+                this.m_SampleBuffer2Delegate(iwidth, iheight, iSampleTime, iBufferLen);
                 return;
             }
         }
 
-        public void FaceDetected(short a, short b)
+        public void FaceDetected(short vmin, short smin)
         {
             if (this.m_FaceDetectedDelegate != null)
             {
-                this.m_FaceDetectedDelegate(a, b);
+                this.m_FaceDetectedDelegate(vmin, smin);
                 return;
             }
         }
 
-        public void Capturing(int a, int b, int c, int d)
+        public void Capturing(int lFrame, int lDropFrame, int iSecond, int iOnedecimalplace)
         {
             if (this.m_CapturingDelegate != null)
             {
-                this.m_CapturingDelegate(a, b, c, d);
+                this.m_CapturingDelegate(lFrame, lDropFrame, iSecond, iOnedecimalplace);
                 return;
             }
         }
