@@ -2594,8 +2594,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetHashBrushValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.SetHashBrushValue(iIndex, iHatchStyle, clrForeColor, clrBackColor);
-            return returnValue;
+            return ocx.SetHashBrushValue(iIndex, iHatchStyle, clrForeColor, clrBackColor);
         }
 
 
@@ -2635,8 +2634,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowAudioCapturePropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ShowAudioCapturePropertyPage(hOwnerHandle);
-            return returnValue;
+            return ocx.ShowAudioCapturePropertyPage(hOwnerHandle);
         }
 
 
@@ -2646,8 +2644,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowCrossbarPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ShowCrossbarPropertyPage(hOwnerHandle);
-            return returnValue;
+            return ocx.ShowCrossbarPropertyPage(hOwnerHandle);
         }
 
 
@@ -2657,8 +2654,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowVideoCapturePropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ShowVideoCapturePropertyPage(hOwnerHandle);
-            return returnValue;
+            return ocx.ShowVideoCapturePropertyPage(hOwnerHandle);
         }
 
 
@@ -2668,8 +2664,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ShowVideoFormatPropertyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ShowVideoFormatPropertyPage(hOwnerHandle);
-            return returnValue;
+            return ocx.ShowVideoFormatPropertyPage(hOwnerHandle);
         }
 
 
@@ -2689,8 +2684,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("StartIPCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.StartIPCamera(strURL, strUserID, strPassword);
-            return returnValue;
+            return ocx.StartIPCamera(strURL, strUserID, strPassword);
         }
 
 
@@ -2700,8 +2694,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ReleasePictureBox", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture pic_cast = (stdole.StdPicture)GetIPictureFromPicture(pic);
-            ocx.ReleasePictureBox(pic_cast);
+            ocx.ReleasePictureBox((stdole.StdPicture)GetIPictureFromPicture(pic));
         }
 
 
@@ -2711,8 +2704,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSampleBufferRGB", AxHost.ActiveXInvokeKind.MethodInvoke);
-            object returnValue = ocx.GetSampleBufferRGB(ref iwidth, ref iheight);
-            return returnValue;
+            return ocx.GetSampleBufferRGB(ref iwidth, ref iheight);
         }
 
 
@@ -2772,8 +2764,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ChangeHue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ChangeHue(iR, iG, iB);
-            return returnValue;
+            return ocx.ChangeHue(iR, iG, iB);
         }
 
 
@@ -2783,8 +2774,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ChangeLigthness", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ChangeLigthness(iR, iG, iB);
-            return returnValue;
+            return ocx.ChangeLigthness(iR, iG, iB);
         }
 
 
@@ -2794,8 +2784,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDeviceCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetDeviceCount();
-            return returnValue;
+            return ocx.GetDeviceCount();
         }
 
 
@@ -2805,8 +2794,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDeviceName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetDeviceName(iIndex);
-            return returnValue;
+            return ocx.GetDeviceName(iIndex);
         }
 
 
@@ -2816,8 +2804,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioDeviceCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetAudioDeviceCount();
-            return returnValue;
+            return ocx.GetAudioDeviceCount();
         }
 
 
@@ -2827,8 +2814,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioDeviceName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetAudioDeviceName(iIndex);
-            return returnValue;
+            return ocx.GetAudioDeviceName(iIndex);
         }
 
 
@@ -2838,8 +2824,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoFormatCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetVideoFormatCount();
-            return returnValue;
+            return ocx.GetVideoFormatCount();
         }
 
 
@@ -2849,8 +2834,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoFormatName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetVideoFormatName(iIndex);
-            return returnValue;
+            return ocx.GetVideoFormatName(iIndex);
         }
 
 
@@ -2860,8 +2844,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoCompressorCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetVideoCompressorCount();
-            return returnValue;
+            return ocx.GetVideoCompressorCount();
         }
 
 
@@ -2871,8 +2854,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoCompressorName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetVideoCompressorName(iIndex);
-            return returnValue;
+            return ocx.GetVideoCompressorName(iIndex);
         }
 
 
@@ -2882,8 +2864,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioCompressorCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetAudioCompressorCount();
-            return returnValue;
+            return ocx.GetAudioCompressorCount();
         }
 
 
@@ -2893,8 +2874,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioCompressorName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetAudioCompressorName(iIndex);
-            return returnValue;
+            return ocx.GetAudioCompressorName(iIndex);
         }
 
 
@@ -2904,8 +2884,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoInputCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetVideoInputCount();
-            return returnValue;
+            return ocx.GetVideoInputCount();
         }
 
 
@@ -2915,8 +2894,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetVideoInputName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetVideoInputName(iIndex);
-            return returnValue;
+            return ocx.GetVideoInputName(iIndex);
         }
 
 
@@ -2926,8 +2904,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioInputPinCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetAudioInputPinCount();
-            return returnValue;
+            return ocx.GetAudioInputPinCount();
         }
 
 
@@ -2937,8 +2914,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAudioInputPinName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetAudioInputPinName(iIndex);
-            return returnValue;
+            return ocx.GetAudioInputPinName(iIndex);
         }
 
 
@@ -2948,8 +2924,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetWMVProfileCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetWMVProfileCount();
-            return returnValue;
+            return ocx.GetWMVProfileCount();
         }
 
 
@@ -2959,8 +2934,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetWMVProfileName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetWMVProfileName(iIndex);
-            return returnValue;
+            return ocx.GetWMVProfileName(iIndex);
         }
 
 
@@ -2990,8 +2964,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SampleBuffer2Picture", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture returnValue = ocx.SampleBuffer2Picture();
-            return (System.Drawing.Image)(GetPictureFromIPicture(returnValue));
+            return GetPictureFromIPicture(ocx.SampleBuffer2Picture());
         }
 
 
@@ -3001,8 +2974,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SampleBuffer2HBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.SampleBuffer2HBITMAP();
-            return returnValue;
+            return ocx.SampleBuffer2HBITMAP();
         }
 
 
@@ -3102,8 +3074,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Mp4DetectGPU", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.Mp4DetectGPU();
-            return returnValue;
+            return ocx.Mp4DetectGPU();
         }
 
 
@@ -3133,8 +3104,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetPlaybackDeviceCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.GetPlaybackDeviceCount();
-            return returnValue;
+            return ocx.GetPlaybackDeviceCount();
         }
 
 
@@ -3144,8 +3114,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetPlaybackDeviceName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string returnValue = ocx.GetPlaybackDeviceName(iIndex);
-            return returnValue;
+            return ocx.GetPlaybackDeviceName(iIndex);
         }
 
 
@@ -3155,8 +3124,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SnapShot2ByteArray", AxHost.ActiveXInvokeKind.MethodInvoke);
-            object returnValue = ocx.SnapShot2ByteArray();
-            return returnValue;
+            return ocx.SnapShot2ByteArray();
         }
 
 
@@ -3176,8 +3144,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Start", AxHost.ActiveXInvokeKind.MethodInvoke);
-            short returnValue = ocx.Start();
-            return returnValue;
+            return ocx.Start();
         }
 
 
@@ -3197,8 +3164,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SnapShot", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.SnapShot(strFileName);
-            return returnValue;
+            return ocx.SnapShot(strFileName);
         }
 
 
@@ -3208,8 +3174,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ScanTVChannels", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.ScanTVChannels();
-            return returnValue;
+            return ocx.ScanTVChannels();
         }
 
 
@@ -3229,8 +3194,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SnapShotJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.SnapShotJPEG(strFileName, iJPEGQuality);
-            return returnValue;
+            return ocx.SnapShotJPEG(strFileName, iJPEGQuality);
         }
 
 
@@ -3260,8 +3224,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SnapShot2HBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int returnValue = ocx.SnapShot2HBITMAP();
-            return returnValue;
+            return ocx.SnapShot2HBITMAP();
         }
 
 
@@ -3271,8 +3234,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SnapShot2Picture", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture returnValue = ocx.SnapShot2Picture();
-            return (System.Drawing.Image)(GetPictureFromIPicture(returnValue));
+            return GetPictureFromIPicture(ocx.SnapShot2Picture());
         }
 
 
@@ -3302,8 +3264,7 @@ namespace AxVIDEOCAPLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("RefreshAudioInputPin", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.RefreshAudioInputPin(iAudioDeviceIndex);
-            return returnValue;
+            return ocx.RefreshAudioInputPin(iAudioDeviceIndex);
         }
 
 
