@@ -3771,20 +3771,17 @@ namespace AxVIDEOCAPLib
 
         public virtual void Click()
         {
-            System.EventArgs clickEvent = new System.EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, clickEvent);
+            this.parent.RaiseOnClickEvent(this.parent, new System.EventArgs());
         }
 
         public virtual void MouseMove(short Button, short Shift, int x, int y)
         {
-            _DVideoCapEvents_MouseMoveEvent mouseMoveEvent = new _DVideoCapEvents_MouseMoveEvent(Button, Shift, x, y);
-            this.parent.RaiseOnMouseMoveEvent(this.parent, mouseMoveEvent);
+            this.parent.RaiseOnMouseMoveEvent(this.parent, new _DVideoCapEvents_MouseMoveEvent(Button, Shift, x, y));
         }
 
         public virtual void DblClick()
         {
-            System.EventArgs dblClickEvent = new System.EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, dblClickEvent);
+            this.parent.RaiseOnDblClick(this.parent, new System.EventArgs());
         }
 
         public virtual void SampleBuffer(short iwidth, short iheight, double iSampleTime, ref int pBuffer, int iBufferLen)
@@ -3796,74 +3793,62 @@ namespace AxVIDEOCAPLib
 
         public virtual void MouseDown(short Button, short Shift, int x, int y)
         {
-            _DVideoCapEvents_MouseDownEvent mouseDownEvent = new _DVideoCapEvents_MouseDownEvent(Button, Shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(this.parent, mouseDownEvent);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DVideoCapEvents_MouseDownEvent(Button, Shift, x, y));
         }
 
         public virtual void MouseUp(short Button, short Shift, int x, int y)
         {
-            _DVideoCapEvents_MouseUpEvent mouseUpEvent = new _DVideoCapEvents_MouseUpEvent(Button, Shift, x, y);
-            this.parent.RaiseOnMouseUpEvent(this.parent, mouseUpEvent);
+            this.parent.RaiseOnMouseUpEvent(this.parent, new _DVideoCapEvents_MouseUpEvent(Button, Shift, x, y));
         }
 
         public virtual void FullScreenKeyDown(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyDownEvent fullScreenKeyDownEvent = new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags);
-            this.parent.RaiseOnFullScreenKeyDown(this.parent, fullScreenKeyDownEvent);
+            this.parent.RaiseOnFullScreenKeyDown(this.parent, new _DVideoCapEvents_FullScreenKeyDownEvent(iChar, iFlags));
         }
 
         public virtual void FullScreenKeyUp(short iChar, short iFlags)
         {
-            _DVideoCapEvents_FullScreenKeyUpEvent fullScreenKeyUpEvent = new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags);
-            this.parent.RaiseOnFullScreenKeyUp(this.parent, fullScreenKeyUpEvent);
+            this.parent.RaiseOnFullScreenKeyUp(this.parent, new _DVideoCapEvents_FullScreenKeyUpEvent(iChar, iFlags));
         }
 
         public virtual void CustomVideoFormatError()
         {
-            System.EventArgs customVideoFormatErrorEvent = new System.EventArgs();
-            this.parent.RaiseOnCustomVideoFormatError(this.parent, customVideoFormatErrorEvent);
+            this.parent.RaiseOnCustomVideoFormatError(this.parent, new System.EventArgs());
         }
 
         public virtual void MotionDetected(short iLeft, short iTop, short iwidth, short iheight, short iSensitivity)
         {
-            _DVideoCapEvents_MotionDetectedEvent motionDetectedEvent = new _DVideoCapEvents_MotionDetectedEvent(iLeft, iTop, iwidth, iheight, iSensitivity);
-            this.parent.RaiseOnMotionDetected(this.parent, motionDetectedEvent);
+            this.parent.RaiseOnMotionDetected(this.parent, new _DVideoCapEvents_MotionDetectedEvent(iLeft, iTop, iwidth, iheight, iSensitivity));
         }
 
         public virtual void SampleBuffer2(short iwidth, short iheight, double iSampleTime, int iBufferLen)
         {
-            _DVideoCapEvents_SampleBuffer2Event sampleBuffer2Event = new _DVideoCapEvents_SampleBuffer2Event(iwidth, iheight, iSampleTime, iBufferLen);
-            this.parent.RaiseOnSampleBuffer2(this.parent, sampleBuffer2Event);
+            this.parent.RaiseOnSampleBuffer2(this.parent, new _DVideoCapEvents_SampleBuffer2Event(iwidth, iheight, iSampleTime, iBufferLen));
         }
 
         public virtual void FaceDetected(short vmin, short smin)
         {
-            _DVideoCapEvents_FaceDetectedEvent faceDetectedEvent = new _DVideoCapEvents_FaceDetectedEvent(vmin, smin);
-            this.parent.RaiseOnFaceDetected(this.parent, faceDetectedEvent);
+            this.parent.RaiseOnFaceDetected(this.parent, new _DVideoCapEvents_FaceDetectedEvent(vmin, smin));
         }
 
         public virtual void Capturing(int lFrame, int lDropFrame, int iSecond, int iOnedecimalplace)
         {
-            _DVideoCapEvents_CapturingEvent capturingEvent = new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame, iSecond, iOnedecimalplace);
-            this.parent.RaiseOnCapturing(this.parent, capturingEvent);
+            this.parent.RaiseOnCapturing(this.parent, new _DVideoCapEvents_CapturingEvent(lFrame, lDropFrame, iSecond, iOnedecimalplace));
         }
 
         public virtual void ChromaKeyVideoFileEnded()
         {
-            System.EventArgs chromaKeyVideoFileEndedEvent = new System.EventArgs();
-            this.parent.RaiseOnChromaKeyVideoFileEnded(this.parent, chromaKeyVideoFileEndedEvent);
+            this.parent.RaiseOnChromaKeyVideoFileEnded(this.parent, new System.EventArgs());
         }
 
         public virtual void DeviceChange()
         {
-            System.EventArgs deviceChangeEvent = new System.EventArgs();
-            this.parent.RaiseOnDeviceChange(this.parent, deviceChangeEvent);
+            this.parent.RaiseOnDeviceChange(this.parent, new System.EventArgs());
         }
 
         public virtual void IPCamEndOfStream()
         {
-            System.EventArgs iPCamEndOfStreamEvent = new System.EventArgs();
-            this.parent.RaiseOnIPCamEndOfStream(this.parent, iPCamEndOfStreamEvent);
+            this.parent.RaiseOnIPCamEndOfStream(this.parent, new System.EventArgs());
         }
     }
 }
