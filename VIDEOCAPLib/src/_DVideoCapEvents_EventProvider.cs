@@ -2,6 +2,7 @@ namespace VIDEOCAPLib
 {
     using System;
     using System.Collections;
+    using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
     internal sealed class _DVideoCapEvents_EventProvider : _DVideoCapEvents_Event, IDisposable
@@ -46,10 +47,23 @@ namespace VIDEOCAPLib
                     {
                         this.m_aEventSinkHelpers.Remove(helper);
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (this.m_aEventSinkHelpers.Count == 0)
+                        {
+                            this.ReleaseConnectionPoint();
+                        }
                         return;
                     }
                 }
             }
+        }
+
+        private void ReleaseConnectionPoint()
+        {
+            if (Marshal.IsComObject(this.m_ConnectionPoint))
+            {
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+            this.m_ConnectionPoint = null;
         }
 
         public event _DVideoCapEvents_ClickEventHandler Click
@@ -166,6 +180,7 @@ namespace VIDEOCAPLib
                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }
                 this.m_aEventSinkHelpers.Clear();
+                this.ReleaseConnectionPoint();
             }
         }
     }
